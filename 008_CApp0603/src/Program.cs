@@ -6,14 +6,14 @@ namespace CApp0603
     {
         static void Main(string[] args)
         {
-            int iCount = 1;  // 累計輸入筆數
+            int iCount = 0;  // 累計輸入筆數
             int iSum = 0;   // 累積輸入的總分
             string sChar;   // 是否繼續
-            Console.Write("請輸入1~100之間的分數：");
-            int iScore = Convert.ToInt32(Console.ReadLine());
 
             do 
             {
+                Console.Write("請輸入1~100之間的分數：");
+                int iScore = Convert.ToInt32(Console.ReadLine());
                 iCount++;
                 iSum += iScore;     // 累積分數
                 Console.Write("要繼續嗎？按-1離開--> ");
