@@ -18,7 +18,7 @@ namespace CApp0302
         {
             /* Tincts 是定義為「short」型態，需要強制轉換 */
             Tincts colorT = Tincts.Black;  /* 明確定義 colorT 型態為 Tincts */
-            short  intColorValue = (short)Tincts.Blue;  /* 將 Tincts 強制轉換為 short型態 */
+            short  intColorValue = (short)Tincts.Pink;  /* 將 Tincts 強制轉換為 short型態 */
             
             Console.WriteLine($"黑色:{colorT}");
             Console.WriteLine($"粉紅常數值: {intColorValue}");
