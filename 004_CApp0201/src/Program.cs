@@ -1,7 +1,7 @@
 using System;
 
 namespace CApp0201 {
-    internal class oneProgram {
+    internal class Program {
         static void Main(string[] args) {
             // 01-使用者輸入名稱
             Console.Write("請輸入你的名字：");

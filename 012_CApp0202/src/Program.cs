@@ -1,6 +1,6 @@
 namespace CApp0202
 {
-    class twoProgram
+    class Program
     {
         static void Main(string[] args)
         {
