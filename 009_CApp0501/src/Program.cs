@@ -7,29 +7,29 @@ namespace CApp0501
         static void Main(string[] args)
         {
             Console.Write("請輸入4位數西元年份：");
-            ushort ip;
+            ushort year;
             //2.筆記本上的方法
-            ip = ushort.Parse(Console.ReadLine());
-            if (ip % 400 != 0)
+            year = ushort.Parse(Console.ReadLine());
+            if (year % 400 != 0)
             {
-                if (ip % 100 != 0)
+                if (year % 100 != 0)
                 {
-                    if (ip % 4 != 0)
-                        Console.WriteLine(string.Format("{0}不是閏年", ip));
+                    if (year % 4 != 0)
+                        Console.WriteLine(string.Format("{0}不是閏年", year));
                     else
-                        Console.WriteLine(string.Format("{0}是閏年", ip));
+                        Console.WriteLine(string.Format("{0}是閏年", year));
                 }
                 else
-                    Console.WriteLine(string.Format("{0}非閏年!!", ip));
+                    Console.WriteLine(string.Format("{0}非閏年!!", year));
             }
             else
-                Console.WriteLine(string.Format("{0}閏年耶!!!", ip));
+                Console.WriteLine(string.Format("{0}閏年耶!!!", year));
             //3.取得DateTime類別的IsLeapYear()靜態方法判斷
-            var isLeap = DateTime.IsLeapYear(ip);
+            var isLeap = DateTime.IsLeapYear(year);
             if (!isLeap)
-                Console.WriteLine(string.Format("{0} 非閏年, {1}", ip, isLeap));
+                Console.WriteLine(string.Format("{0} 非閏年, {1}", year, isLeap));
             else
-                Console.WriteLine(string.Format("{0} 是閏年, {1}", ip, isLeap));
+                Console.WriteLine(string.Format("{0} 是閏年, {1}", year, isLeap));
             Console.ReadKey();
         }
     }
