@@ -17,10 +17,10 @@ namespace Ex0301
         static void Main(string[] args)
         {
             weeks myDay = weeks.Monday;
-            byte eighth = (byte)weeks.Saturday;
+            byte saturday = (byte)weeks.Saturday;
 
             Console.WriteLine(string.Format("星期一: {0}", myDay));
-            Console.WriteLine(string.Format("星期六常數值: {0}", eighth));
+            Console.WriteLine(string.Format("星期六常數值: {0}", saturday));
             Console.ReadKey();
         }
     }
