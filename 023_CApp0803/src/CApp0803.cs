@@ -22,10 +22,10 @@ namespace CApp0803
         string name;
         int age;
 
-        public void display(string title, int num)
+        public void display(string personName, int personAge)
         {
-            name = title;
-            age = num;
+            name = personName;
+            age = personAge;
 
             Console.WriteLine(string.Format("名稱: {0}, 年齡: {1}", name, age));
         }
