@@ -6,7 +6,7 @@ namespace CApp0704
         {
             string[] headerRow = { "場地費", "交通費", "文具", "其他" };
 
-            int[,] subtract = {
+            int[,] expenses = {
                             { 2581,1125,515,147},
                             { 4148, 331,354,1037},
                             { 1534,2172,254,642} };
@@ -21,19 +21,19 @@ namespace CApp0704
             }
             System.Console.WriteLine();
 
-            rows = subtract.GetLength(0);
-            columns = subtract.GetLength(1);
+            rows = expenses.GetLength(0);
+            columns = expenses.GetLength(1);
             for (r = 0; r < rows; r++)
             {
                 for (c = 0; c < columns; c++)
                 {
-                    System.Console.Write(string.Format("{0,8:N0}", subtract[r,c]));
+                    System.Console.Write(string.Format("{0,8:N0}", expenses[r,c]));
                 }
                 System.Console.WriteLine();
-                totals[0] += subtract[r, 0];
-                totals[1] += subtract[r, 1];
-                totals[2] += subtract[r, 2];
-                totals[3] += subtract[r, 3];
+                totals[0] += expenses[r, 0];
+                totals[1] += expenses[r, 1];
+                totals[2] += expenses[r, 2];
+                totals[3] += expenses[r, 3];
             }
 
             System.Console.WriteLine("-------------------------------------");
