@@ -1,5 +1,4 @@
 using System;
-using CApp0803;
 
 namespace CApp0803
 {
