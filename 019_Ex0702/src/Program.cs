@@ -18,7 +18,7 @@ namespace Ex0702
                 Console.Write("第{0}列：", x);
                 for (int m = 0; m < arr[x].GetLength(0); m++)//第一列
                 {
-                    for (int n = 0; n < arr[m].GetLength(1); n++)//第二列
+                    for (int n = 0; n < arr[x].GetLength(1); n++)//第二列
                         Console.Write("{0,4}", arr[x][m, n]);
                 }
                 Console.WriteLine();
